@@ -970,16 +970,16 @@ namespace ZALMEREX
             annotatedBatteryGauge1.Value = annotatedBatteryGauge1.Maximum;
             // Full writes 0xFFFF to the ACR and uses it as the new baseline, so accumulated charge
             // reads zero from here.
-            _serialPort.Write("MIsSC8S02SFFFFp");
+            _serialPort.Write("MIsSC8S02SFFSFFp");
             this.initialACR = 65535;
         }
         //Sets Guage to 0%
         private void BatteryEmptyButton_Click(object sender, EventArgs e)
         {
             annotatedBatteryGauge1.Value = annotatedBatteryGauge1.Minimum;
-            // Empty writes the computed empty count, four hex digits, as both the ACR and the new
+            // Empty writes the computed empty count, high byte then low byte, as both the ACR and the new
             // baseline.
-            _serialPort.Write("MIsSC8S02S" + annotatedBatteryGauge1.Minimum.ToString("X4") + "p");
+            _serialPort.Write("MIsSC8S02S" + annotatedBatteryGauge1.Minimum.ToString("X4").Insert(2, "S") + "p");
             this.initialACR = annotatedBatteryGauge1.Minimum;
         }
 
@@ -992,7 +992,7 @@ namespace ZALMEREX
                 MessageBox.Show("DISCLAIMER: This demo software uses a generalized Li-Ion discharge curve to estimate the initial battery charge. Various batteries might exhibit different discharge profiles and hence this method might generate inaccurate results.");
                 calculateBatteryVoltage();
                 annotatedBatteryGauge1.Value = initialACR;
-                _serialPort.Write("MIsSC8S02S" + initialACR.ToString("X4") + "p");
+                _serialPort.Write("MIsSC8S02S" + initialACR.ToString("X4").Insert(2, "S") + "p");
             }
             catch (NakException nak_exception)
             {
@@ -1014,7 +1014,7 @@ namespace ZALMEREX
                     // Percent is mapped linearly between the empty and full counts, rounded up.
                     // For example, 50% of 12593..65535 gives 39064.
                     annotatedBatteryGauge1.Value = (int)Math.Ceiling(annotatedBatteryGauge1.Minimum + (annotatedBatteryGauge1.Maximum - annotatedBatteryGauge1.Minimum) * Convert.ToDouble(userTextBox.Text) / 100.0);
-                    _serialPort.Write("MIsSC8S02S" + annotatedBatteryGauge1.Value.ToString("X4") + "p");
+                    _serialPort.Write("MIsSC8S02S" + annotatedBatteryGauge1.Value.ToString("X4").Insert(2, "S") + "p");
                     this.initialACR = annotatedBatteryGauge1.Value;
                 }
                 else
