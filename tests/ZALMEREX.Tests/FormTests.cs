@@ -1,0 +1,352 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using BatteryGauge;
+using FormattedNumericEntry;
+using Xunit;
+
+namespace ZALMEREX.Tests
+{
+  // The jobs of Form1, each driven as a user does, against the board stand-in.
+  public class FormTests
+  {
+    const string Title = "OBDEREN2943 Multicell Battery Gas Gauge";
+
+    static int Hex(string text)
+    {
+      return int.Parse(text, NumberStyles.HexNumber);
+    }
+
+    static bool Lit(PictureBox led)
+    {
+      var pixel = ((Bitmap)led.Image).GetPixel(16, 16);
+      return pixel.R > 200 && pixel.G < 50;
+    }
+
+    static void Scan(Session s, int milliseconds = 400)
+    {
+      s.Click("startButton");
+      Ui.Pump(milliseconds, () => s.Click("startButton"));
+    }
+
+    [Fact]
+    public void ConnectIdentifiesTheBoardAndSetsUpTheChip()
+    {
+      using (var s = new Session())
+      {
+        Assert.Equal(Title, s.Form.Text);
+        Assert.Equal(Title, s.Control<RichTextBox>("titleText").Text);
+        // automatic 11, prescaler 1024 101, alert 10, shutdown 0
+        Assert.Equal(0xEC, s.ControlRegister);
+        Assert.Equal("ACR and Threshold LSB: " + 4.25e-5.ToString("E2") + "Ah", s.Control<Label>("LSB_acrLabel").Text);
+        Assert.Equal("(A/B) Status/Control: " + s.Device.getStatusReg() + "EC", s.Control<Label>("statcontRegLabel").Text);
+        Assert.Equal("(K/L) Voltage Threshold High: " + s.Device.getVoltThrHighReg(), s.Control<Label>("voltThrHRegLabel").Text);
+        Assert.Contains("Good", s.Control<Label>("i2cStatusLabel").Text);
+      }
+    }
+
+    [Fact]
+    public void StartShowsTheReadingsAndPlotsThemUntilStop()
+    {
+      using (var s = new Session())
+      {
+        s.Click("startButton");
+        Assert.Equal("Stop", s.Control<Button>("startButton").Text);
+        Assert.False(s.Control<NumericUpDown>("capacityNumeric").Enabled);
+        Ui.Pump(600, () => s.Click("startButton"));
+        var volts = Hex(s.Device.getVoltage()) * 23.6 / 65535;
+        var amperes = (Hex(s.Device.getCurrent()) - 32767f) / 32767f * 0.6f;
+        var kelvin = Hex(s.Device.getTemp()) * 510 / 65535;
+        Assert.Equal(volts.ToString("F3"), s.Control<TextBox>("voltageText").Text);
+        Assert.Equal((amperes * 1000f).ToString("F3"), s.Control<TextBox>("currentText").Text);
+        Assert.Equal("mA", s.Control<Label>("label8").Text);
+        Assert.Equal((kelvin - 273.15).ToString("F1"), s.Control<TextBox>("tempText").Text);
+        Assert.True(s.Control<Chart>("chargeChart").Series[0].Points.Count > 0);
+        Assert.True(s.Control<Chart>("currentChart").Series[0].Points.Count > 0);
+        Assert.Contains("Good", s.Control<Label>("i2cStatusLabel").Text);
+        Assert.Equal("Start", s.Control<Button>("startButton").Text);
+        Assert.True(s.Control<NumericUpDown>("capacityNumeric").Enabled && s.Control<Button>("batteryFullButton").Enabled);
+      }
+    }
+
+    [Fact]
+    public void UnitsRescaleTheChargeAndDropTheKelvinOffset()
+    {
+      using (var s = new Session())
+      {
+        s.Port.Write("MIsSC8S02S70S00p");
+        s.Click("startButton");
+        s.Port.Write("MIsSC8S02S90S00p");
+        Ui.Pump(400, () => s.Click("startButton"));
+        var points = s.Control<Chart>("chargeChart").Series[0].Points;
+        var coulombs = points.Select(p => p.YValues[0]).ToArray();
+        Assert.Contains(coulombs, y => y != 0);
+
+        s.Check("mAhRadio");
+        Assert.Equal(coulombs.Select(y => y / 3.6), points.Select(p => p.YValues[0]));
+        Assert.Equal("[mAh]", s.Control<Label>("chargeUnitLabel").Text);
+
+        s.Check("kelvinRadio");
+        Assert.Equal((Hex(s.Device.getTemp()) * 510 / 65535).ToString("F2"), s.Control<TextBox>("tempText").Text);
+      }
+    }
+
+    [Fact]
+    public void AdcModesWriteBits7And6AndManualFallsAsleep()
+    {
+      using (var s = new Session())
+      {
+        s.Check("scan_RadioButton");
+        Assert.Equal(0x80, s.ControlRegister & 0xC0);
+        Assert.Equal(10000, Ui.Get<Timer>(s.Form, "timer1").Interval);
+
+        s.Check("manual_RadioButton");
+        Assert.Equal(0x40, s.ControlRegister & 0xC0);
+        Assert.False(s.Control<RadioButton>("sleep_RadioButton").Checked);
+        Ui.Pump(4500);
+        Assert.True(s.Control<RadioButton>("sleep_RadioButton").Checked);
+        Assert.Equal(0x00, s.ControlRegister & 0xC0);
+        Assert.Equal("ADC OFF", s.Control<TextBox>("voltageText").Text);
+      }
+    }
+
+    [Fact]
+    public void AlertPinModesWriteBits2And1()
+    {
+      using (var s = new Session())
+      {
+        s.Check("cc_RadioButton");
+        Assert.Equal(0x02, s.ControlRegister & 0x06);
+        s.Check("ccDisabled_RadioButton");
+        Assert.Equal(0x00, s.ControlRegister & 0x06);
+        s.Check("alert_RadioButton");
+        Assert.Equal(0x04, s.ControlRegister & 0x06);
+      }
+    }
+
+    [Fact]
+    public void ShutdownWritesBit0AndKeepsStartFromPolling()
+    {
+      using (var s = new Session())
+      {
+        s.Control<CheckBox>("shutdownCheckBox").Checked = true;
+        Assert.Equal(1, s.ControlRegister & 0x01);
+        Assert.Equal("Counter OFF", s.Control<TextBox>("acrText").Text);
+        Assert.Equal("ADC OFF", s.Control<TextBox>("voltageText").Text);
+
+        s.Click("startButton");
+        Assert.Equal("Start", s.Control<Button>("startButton").Text);
+        Assert.False(Ui.Get<Timer>(s.Form, "timer1").Enabled);
+        Assert.Equal("ADC OFF", s.Control<TextBox>("currentText").Text);
+
+        s.Control<CheckBox>("shutdownCheckBox").Checked = false;
+        Assert.Equal(0, s.ControlRegister & 0x01);
+      }
+    }
+
+    [Fact]
+    public void BatterySetupSuggestsThePrescalerAndRefusesATooLargeResistor()
+    {
+      using (var s = new Session())
+      {
+        var capacity = s.Control<NumericUpDown>("capacityNumeric");
+        var sense = s.Control<NumericUpDown>("senseResNumeric");
+        var prescaler = s.Control<ComboBox>("preScalerComboBox");
+        var gauge = s.Control<AnnotatedBatteryGauge>("annotatedBatteryGauge1");
+        foreach (var pair in new[] { new[] { 2250, 200, 4096 }, new[] { 2250, 100, 1024 }, new[] { 500, 100, 256 }, new[] { 100, 100, 64 },
+                                     new[] { 30, 50, 16 }, new[] { 10, 50, 4 }, new[] { 2, 50, 1 } })
+        {
+          sense.Value = pair[1];
+          capacity.Value = pair[0];
+          Assert.Equal(pair[2].ToString(), prescaler.Text);
+        }
+        var lsb = 0.34 * (0.05 / 50) * (1 / 4096.0);
+        Assert.Equal("ACR and Threshold LSB: " + lsb.ToString("E2") + "Ah", s.Control<Label>("LSB_acrLabel").Text);
+        Assert.Equal(65535, gauge.Maximum);
+        Assert.Equal((int)(65535 - 2 / (1000 * lsb)), gauge.Minimum);
+
+        capacity.Value = 2250;
+        sense.Value = 100;
+        Assert.Equal(new[] { "Please pick Sense Resistor < 495.16 mOhms" }, Ui.Answer(() => sense.Value = 500));
+        Assert.Equal("1024", prescaler.Text);
+
+        sense.Value = 100;
+        prescaler.SelectedItem = "256";
+        Assert.Equal(0x20, s.ControlRegister & 0x38);
+        Assert.Equal(Color.Red, prescaler.BackColor);
+        Assert.Equal("ACR and Threshold LSB: " + 1.0625e-5.ToString("E1") + "Ah", s.Control<Label>("LSB_acrLabel").Text);
+      }
+    }
+
+    [Fact]
+    public void BatteryLevelButtonsWriteTheAccumulatedCharge()
+    {
+      using (var s = new Session())
+      {
+        var gauge = s.Control<AnnotatedBatteryGauge>("annotatedBatteryGauge1");
+        s.Click("batteryFullButton");
+        Assert.Equal("FFFF", s.Acr);
+        Assert.Equal(65535, gauge.Value);
+
+        s.Click("BatteryEmptyButton");
+        Assert.Equal("3131", s.Acr);
+        Assert.Equal(0x3131, gauge.Value);
+
+        s.Control<Numeric>("userTextBox").Text = "50";
+        s.Click("BatteryUserButton");
+        Assert.Equal("9898", s.Acr);
+        Assert.Equal(0x9898, gauge.Value);
+
+        s.Control<NumericUpDown>("cellNumNumeric").Value = 4;
+        var texts = Ui.Answer(() => s.Click("BatteryLiOn_Button"));
+        Assert.Single(texts);
+        var acr = Ui.Get<int>(s.Form, "initialACR");
+        Assert.InRange(acr, 0x3131, 0x3A00);
+        Assert.Equal(acr.ToString("X4"), s.Acr);
+        Assert.Equal(acr, gauge.Value);
+
+        s.Control<NumericUpDown>("cellNumNumeric").Value = 3;
+        texts = Ui.Answer(() => s.Click("BatteryLiOn_Button"));
+        Assert.StartsWith("Battery voltage is outside the range", texts.Last());
+        s.Control<Numeric>("userTextBox").Text = "150";
+        Assert.Equal(new[] { "Please Enter an Arguement between 0 and 100" }, Ui.Answer(() => s.Click("BatteryUserButton")));
+        s.Control<Numeric>("userTextBox").Text = "half";
+        Assert.Equal(new[] { "Please Enter a Valid Field" }, Ui.Answer(() => s.Click("BatteryUserButton")));
+        Assert.Equal(acr.ToString("X4"), s.Acr);
+      }
+    }
+
+    static void Send(Session s, string box, double value, string button)
+    {
+      s.Control<Numeric>(box).Value = value;
+      s.Click(button);
+    }
+
+    [Fact]
+    public void RegisterWritesLandAsEncodedInHexAndUnits()
+    {
+      using (var s = new Session())
+      {
+        var d = s.Device;
+        Send(s, "controlRegTextBox", 0xE8, "controlRegButton");
+        Assert.Equal("E8", d.getControlReg());
+        Send(s, "acrRegTextBox", 0x1234, "acrRegButton");
+        Assert.Equal("1234", s.Acr);
+        Send(s, "chrgThrHRegTextBox", 0xABCD, "chrgThrHRegButton");
+        Assert.Equal("ABCD", d.getChrgThrHighReg());
+        Send(s, "chrgThrLRegTextBox", 0x0102, "chrgThrLRegButton");
+        Assert.Equal("0102", d.getChrgThrLowReg());
+        Send(s, "voltThrHRegTextBox", 0xBEEF, "voltThrHRegButton");
+        Assert.Equal("BEEF", d.getVoltThrHighReg());
+        Send(s, "voltThrLRegTextBox", 0x1111, "voltThrLRegButton");
+        Assert.Equal("1111", d.getVoltThrLowReg());
+        Send(s, "iThrHRegTextBox", 0xC0DE, "iThrHRegButton");
+        Assert.Equal("C0DE", d.getCurrentThrHighReg());
+        Send(s, "iThrLRegTextBox", 0x0BAD, "iThrLRegButton");
+        Assert.Equal("0BAD", d.getCurrentThrLowReg());
+        Send(s, "tempThrHRegTextBox", 0x7F, "tempThrHRegButton");
+        Assert.Equal("7F", d.getTempThrHighReg());
+        Send(s, "tempThrLRegTextBox", 0x12, "tempThrLRegButton");
+        Assert.Equal("12", d.getTempThrLowReg());
+
+        s.Check("unitRadio");
+        Assert.Equal("(mAh)", s.Control<Label>("acrUnitLabel").Text);
+        Assert.Equal("(V)", s.Control<Label>("voltThrHUnitLabel").Text);
+        Assert.Equal("(°C)", s.Control<Label>("tempThrLUnitLabel").Text);
+        Send(s, "controlRegTextBox", 236, "controlRegButton");
+        Assert.Equal("EC", d.getControlReg());
+        Send(s, "acrRegTextBox", 1000, "acrRegButton");           // 12593 + ceil(1 Ah / 4.25e-5 Ah)
+        Assert.Equal("8D1B", s.Acr);
+        Send(s, "chrgThrHRegTextBox", 1000, "chrgThrHRegButton"); // truncated instead
+        Assert.Equal("8D1A", d.getChrgThrHighReg());
+        Send(s, "chrgThrLRegTextBox", 500, "chrgThrLRegButton");
+        Assert.Equal("5F26", d.getChrgThrLowReg());
+        Send(s, "voltThrHRegTextBox", 12, "voltThrHRegButton");  // 12 V of 23.6 V full scale
+        Assert.Equal("822A", d.getVoltThrHighReg());
+        Send(s, "voltThrLRegTextBox", 6, "voltThrLRegButton");
+        Assert.Equal("4115", d.getVoltThrLowReg());
+        Send(s, "iThrHRegTextBox", 0.12, "iThrHRegButton");      // 0.12 A of 0.6 A at 100 mOhm
+        Assert.Equal("9998", d.getCurrentThrHighReg());
+        Send(s, "iThrLRegTextBox", 0.12, "iThrLRegButton");      // rounded up instead
+        Assert.Equal("9999", d.getCurrentThrLowReg());
+        Send(s, "tempThrHRegTextBox", 25, "tempThrHRegButton");  // 298.15 K * 128, high byte
+        Assert.Equal("95", d.getTempThrHighReg());
+        Send(s, "tempThrLRegTextBox", 0, "tempThrLRegButton");
+        Assert.Equal("88", d.getTempThrLowReg());
+
+        s.Control<Numeric>("voltThrHRegTextBox").Value = 30;
+        Assert.Equal(new[] { "Entered Value Exceeds Maximum Voltage 23.6V). Please Enter New Value." },
+                     Ui.Answer(() => s.Click("voltThrHRegButton")));
+        Assert.Equal("822A", d.getVoltThrHighReg());
+
+        s.Check("hexRadio");
+        Assert.Equal("(h)", s.Control<Label>("acrUnitLabel").Text);
+      }
+    }
+
+    [Fact]
+    public void StatusBitsLightTheirLedsAndAraClearsTheAlertPin()
+    {
+      using (var s = new Session())
+      {
+        var leds = Enumerable.Range(0, 7).Select(i => s.Control<PictureBox>("pictureBox_A" + i)).ToArray();
+        var pin = s.Control<PictureBox>("ara_picturebox");
+        s.Port.Write("MIsSC8S00S42p");
+        Scan(s);
+        Assert.Equal(new[] { false, true, false, false, false, false, true }, leds.Select(Lit));
+        Assert.True(Lit(pin));
+
+        s.Click("araButton");
+        Assert.False(Lit(pin));
+      }
+      // A second Start on one form polls twice a tick, so charge complete mode gets its own form.
+      using (var s = new Session())
+      {
+        try
+        {
+          s.Check("cc_RadioButton");
+          s.Port.Write("MIsSC8S00S10p");
+          Scan(s);
+          Assert.True(Lit(s.Control<PictureBox>("pictureBox_A4")) && !Lit(s.Control<PictureBox>("pictureBox_A6")));
+          Assert.False(Lit(s.Control<PictureBox>("ara_picturebox")));
+        }
+        finally
+        {
+          s.Port.Write("MIsSC8S00S00p");
+        }
+      }
+    }
+
+    [Fact]
+    public void ReconnectSucceedsOnTheBoardAndGivesUpOnAClosedPort()
+    {
+      using (var s = new Session())
+      {
+        var led = s.Control<PictureBox>("pictureBox_I2C");
+        led.Image = ZALMEREX.Properties.Resources.indicatorLED_Red_32;
+        Assert.True((bool)Ui.Call(s.Form, "attemptReconnect", 3));
+        Assert.Equal(0, ((Bitmap)led.Image).GetPixel(16, 16).R);
+
+        s.Port.Close();
+        Assert.False((bool)Ui.Call(s.Form, "attemptReconnect", 2));
+      }
+    }
+
+    [Fact]
+    public void DeviceTypesScaleVoltageAndCurrent()
+    {
+      using (var s = new Session())
+      {
+        var volts = Hex(s.Device.getVoltage());
+        var amperes = Hex(s.Device.getCurrent()) - 32767f;
+        Assert.Equal(volts * (70f / 65535f), new OBDEREN294X(1, s.Port).getVoltageDouble(), 4);
+        Assert.Equal(volts * (23.6f / 65535f), new OBDEREN294X(2, s.Port).getVoltageDouble(), 4);
+        Assert.Equal(amperes / 32767f * 1.3f, new OBDEREN294X(2, s.Port).getCurrentDouble(100f), 5);
+        Assert.Equal(amperes / 32767f * 1.2f, new OBDEREN294X(0, s.Port).getCurrentDouble(50f), 5);
+      }
+    }
+  }
+}
