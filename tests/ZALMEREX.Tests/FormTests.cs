@@ -219,10 +219,13 @@ namespace ZALMEREX.Tests
       }
     }
 
-    static void Send(Session s, string box, double value, string button)
+    // Puts the value in the register box and clicks the button beside it, then reads back what
+    // reached the board.
+    static void Write(Session s, string box, double value, Func<string> read, string expected)
     {
-      s.Control<Numeric>(box).Value = value;
-      s.Click(button);
+      s.Control<Numeric>(box + "RegTextBox").Value = value;
+      s.Click(box + "RegButton");
+      Assert.Equal(expected, read());
     }
 
     [Fact]
@@ -231,51 +234,32 @@ namespace ZALMEREX.Tests
       using (var s = new Session())
       {
         var d = s.Device;
-        Send(s, "controlRegTextBox", 0xE8, "controlRegButton");
-        Assert.Equal("E8", d.getControlReg());
-        Send(s, "acrRegTextBox", 0x1234, "acrRegButton");
-        Assert.Equal("1234", s.Acr);
-        Send(s, "chrgThrHRegTextBox", 0xABCD, "chrgThrHRegButton");
-        Assert.Equal("ABCD", d.getChrgThrHighReg());
-        Send(s, "chrgThrLRegTextBox", 0x0102, "chrgThrLRegButton");
-        Assert.Equal("0102", d.getChrgThrLowReg());
-        Send(s, "voltThrHRegTextBox", 0xBEEF, "voltThrHRegButton");
-        Assert.Equal("BEEF", d.getVoltThrHighReg());
-        Send(s, "voltThrLRegTextBox", 0x1111, "voltThrLRegButton");
-        Assert.Equal("1111", d.getVoltThrLowReg());
-        Send(s, "iThrHRegTextBox", 0xC0DE, "iThrHRegButton");
-        Assert.Equal("C0DE", d.getCurrentThrHighReg());
-        Send(s, "iThrLRegTextBox", 0x0BAD, "iThrLRegButton");
-        Assert.Equal("0BAD", d.getCurrentThrLowReg());
-        Send(s, "tempThrHRegTextBox", 0x7F, "tempThrHRegButton");
-        Assert.Equal("7F", d.getTempThrHighReg());
-        Send(s, "tempThrLRegTextBox", 0x12, "tempThrLRegButton");
-        Assert.Equal("12", d.getTempThrLowReg());
+        Func<string> acr = () => s.Acr;
+        Write(s, "control", 0xE8, d.getControlReg, "E8");
+        Write(s, "acr", 0x1234, acr, "1234");
+        Write(s, "chrgThrH", 0xABCD, d.getChrgThrHighReg, "ABCD");
+        Write(s, "chrgThrL", 0x0102, d.getChrgThrLowReg, "0102");
+        Write(s, "voltThrH", 0xBEEF, d.getVoltThrHighReg, "BEEF");
+        Write(s, "voltThrL", 0x1111, d.getVoltThrLowReg, "1111");
+        Write(s, "iThrH", 0xC0DE, d.getCurrentThrHighReg, "C0DE");
+        Write(s, "iThrL", 0x0BAD, d.getCurrentThrLowReg, "0BAD");
+        Write(s, "tempThrH", 0x7F, d.getTempThrHighReg, "7F");
+        Write(s, "tempThrL", 0x12, d.getTempThrLowReg, "12");
 
         s.Check("unitRadio");
         Assert.Equal("(mAh)", s.Control<Label>("acrUnitLabel").Text);
         Assert.Equal("(V)", s.Control<Label>("voltThrHUnitLabel").Text);
         Assert.Equal("(°C)", s.Control<Label>("tempThrLUnitLabel").Text);
-        Send(s, "controlRegTextBox", 236, "controlRegButton");
-        Assert.Equal("EC", d.getControlReg());
-        Send(s, "acrRegTextBox", 1000, "acrRegButton");           // 12593 + ceil(1 Ah / 4.25e-5 Ah)
-        Assert.Equal("8D1B", s.Acr);
-        Send(s, "chrgThrHRegTextBox", 1000, "chrgThrHRegButton"); // truncated instead
-        Assert.Equal("8D1A", d.getChrgThrHighReg());
-        Send(s, "chrgThrLRegTextBox", 500, "chrgThrLRegButton");
-        Assert.Equal("5F26", d.getChrgThrLowReg());
-        Send(s, "voltThrHRegTextBox", 12, "voltThrHRegButton");  // 12 V of 23.6 V full scale
-        Assert.Equal("822A", d.getVoltThrHighReg());
-        Send(s, "voltThrLRegTextBox", 6, "voltThrLRegButton");
-        Assert.Equal("4115", d.getVoltThrLowReg());
-        Send(s, "iThrHRegTextBox", 0.12, "iThrHRegButton");      // 0.12 A of 0.6 A at 100 mOhm
-        Assert.Equal("9998", d.getCurrentThrHighReg());
-        Send(s, "iThrLRegTextBox", 0.12, "iThrLRegButton");      // rounded up instead
-        Assert.Equal("9999", d.getCurrentThrLowReg());
-        Send(s, "tempThrHRegTextBox", 25, "tempThrHRegButton");  // 298.15 K * 128, high byte
-        Assert.Equal("95", d.getTempThrHighReg());
-        Send(s, "tempThrLRegTextBox", 0, "tempThrLRegButton");
-        Assert.Equal("88", d.getTempThrLowReg());
+        Write(s, "control", 236, d.getControlReg, "EC");
+        Write(s, "acr", 1000, acr, "8D1B");                          // 12593 + ceil(1 Ah / 4.25e-5 Ah)
+        Write(s, "chrgThrH", 1000, d.getChrgThrHighReg, "8D1A");     // truncated instead
+        Write(s, "chrgThrL", 500, d.getChrgThrLowReg, "5F26");
+        Write(s, "voltThrH", 12, d.getVoltThrHighReg, "822A");       // 12 V of 23.6 V full scale
+        Write(s, "voltThrL", 6, d.getVoltThrLowReg, "4115");
+        Write(s, "iThrH", 0.12, d.getCurrentThrHighReg, "9998");     // 0.12 A of 0.6 A at 100 mOhm
+        Write(s, "iThrL", 0.12, d.getCurrentThrLowReg, "9999");      // rounded up instead
+        Write(s, "tempThrH", 25, d.getTempThrHighReg, "95");         // 298.15 K * 128, high byte
+        Write(s, "tempThrL", 0, d.getTempThrLowReg, "88");
 
         s.Control<Numeric>("voltThrHRegTextBox").Value = 30;
         Assert.Equal(new[] { "Entered Value Exceeds Maximum Voltage 23.6V). Please Enter New Value." },
