@@ -20,11 +20,13 @@ mkdir -p "$work"
 cc -shared -fPIC -O2 -o "$work/ptyioctl.so" "$here/ptyioctl.c" -ldl
 dotnet build -nologo -v q "$here/Board/Board.csproj" -o "$work/bin" >/dev/null
 
+rm -f "$work/pty"
 mono "$work/bin/Board.exe" "${options[@]}" > "$work/pty" &
 board=$!
 trap 'kill $board 2>/dev/null' EXIT
 for i in $(seq 100); do [ -s "$work/pty" ] && break; kill -0 $board; sleep 0.1; done
 pty="$(head -1 "$work/pty")"
+[ -n "$pty" ] || { echo "$0: the board stand-in gave no pseudo-terminal" >&2; exit 1; }
 
 status=0
 PORTS="${ports[*]}" SHIM="$work/ptyioctl.so" unshare -m --propagation private bash -c '
