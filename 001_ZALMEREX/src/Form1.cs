@@ -778,6 +778,7 @@ namespace ZALMEREX
                 this.iThrHRegTextBox.Value = 0;
                 this.iThrLRegTextBox.Value = 0;
                 this.tempThrHRegTextBox.Value = 0;
+                this.tempThrLRegTextBox.Value = 0;
                 this.voltThrHRegTextBox.Value = 0;
                 this.voltThrLRegTextBox.Value = 0;
                 this.controlRegTextBox.Value = 0;

@@ -259,7 +259,7 @@ namespace ZALMEREX.Tests
         Write(s, "iThrH", 0.12, d.getCurrentThrHighReg, "9998");     // 0.12 A of 0.6 A at 100 mOhm
         Write(s, "iThrL", 0.12, d.getCurrentThrLowReg, "9999");      // rounded up instead
         Write(s, "tempThrH", 25, d.getTempThrHighReg, "95");         // 298.15 K * 128, high byte
-        Write(s, "tempThrL", 0, d.getTempThrLowReg, "88");
+        Write(s, "tempThrL", -10, d.getTempThrLowReg, "83");
 
         s.Control<Numeric>("voltThrHRegTextBox").Value = 30;
         Assert.Equal(new[] { "Entered Value Exceeds Maximum Voltage 23.6V). Please Enter New Value." },
@@ -268,6 +268,8 @@ namespace ZALMEREX.Tests
 
         s.Check("hexRadio");
         Assert.Equal("(h)", s.Control<Label>("acrUnitLabel").Text);
+        s.Click("tempThrLRegButton");
+        Assert.Equal("00", d.getTempThrLowReg());
       }
     }
 
