@@ -555,7 +555,7 @@ namespace ZALMEREX
             // The gauge's full point is the top of the 16-bit ACR, and empty sits one battery
             // capacity below it in LSB counts. For example, 2250 mAh at 4.25e-5 Ah gives 65535 -
             // 52941 = 12594 (truncated to 12593).
-            double minimum = maximum - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB));
+            double minimum = maximum - (Convert.ToDouble(this.capacityNumeric.Text) / (1000.0 * chargeLSB));
 
             annotatedBatteryGauge1.Maximum = maximum;
             annotatedBatteryGauge1.Minimum = (int)(minimum);
