@@ -1063,7 +1063,9 @@ namespace ZALMEREX
                         startButton.Text = "Stop";
                         scanning = true;
                         timer1.Enabled = true;
-                        // scan is subscribed to the timer here, on every start click.
+                        // scan is subscribed to the timer here, once: an earlier start's subscription
+                        // is dropped first.
+                        timer1.Tick -= new System.EventHandler(scan);
                         timer1.Tick += new System.EventHandler(scan);
                         timer1.Start();
                         startTime = DateTime.Now;

@@ -69,6 +69,15 @@ namespace ZALMEREX.Tests
         Assert.Contains("Good", s.Control<Label>("i2cStatusLabel").Text);
         Assert.Equal("Start", s.Control<Button>("startButton").Text);
         Assert.True(s.Control<NumericUpDown>("capacityNumeric").Enabled && s.Control<Button>("batteryFullButton").Enabled);
+
+        // Started again, each tick samples once.
+        var points = s.Control<Chart>("chargeChart").Series[0].Points;
+        s.Click("startButton");
+        var before = points.Count;
+        Ui.Call(Ui.Get<Timer>(s.Form, "timer1"), "OnTick", EventArgs.Empty);
+        var added = points.Count - before;
+        s.Click("startButton");
+        Assert.Equal(1, added);
       }
     }
 
@@ -297,7 +306,8 @@ namespace ZALMEREX.Tests
         s.Click("araButton");
         Assert.False(Lit(pin));
       }
-      // A second Start on one form polls twice a tick, so charge complete mode gets its own form.
+      // Charge complete mode gets a form of its own: while a form polls again after a Stop, the
+      // Stop that Scan posts can wait half a minute for its turn.
       using (var s = new Session())
       {
         try
