@@ -93,6 +93,14 @@ namespace ZALMEREX
                 // The order matters: the device must exist before the control register write, and
                 // the LSBs before the labels.
                 findLTDevice();
+                if (this.OBDEREN294X == null)
+                {
+                    MessageBox.Show("LTDevice Not Found");
+                    this.pictureBox_I2C.Image = ZALMEREX.Properties.Resources.indicatorLED_Red_32;
+                    this.i2cStatusLabel.Text = "    Error!";
+                    this.disconnect();
+                    return;
+                }
                 initializeLTDevice();
                 initializeGUI();
                 updateRegisterLabels();
@@ -174,10 +182,8 @@ namespace ZALMEREX
                     }
                     catch (Exception exception)
                     {
-                        MessageBox.Show("LTDevice Not Found");
-                        this.pictureBox_I2C.Image = ZALMEREX.Properties.Resources.indicatorLED_Red_32;
-                        this.i2cStatusLabel.Text = "    Error!";
-                        this.disconnect();
+                        // Not the board, or no reply in time: the next port is tried.
+                        this._serialPort.Close();
                     }
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -45,6 +46,46 @@ namespace ZALMEREX.Tests
         Assert.Equal("(A/B) Status/Control: " + s.Device.getStatusReg() + "EC", s.Control<Label>("statcontRegLabel").Text);
         Assert.Equal("(K/L) Voltage Threshold High: " + s.Device.getVoltThrHighReg(), s.Control<Label>("voltThrHRegLabel").Text);
         Assert.Contains("Good", s.Control<Label>("i2cStatusLabel").Text);
+      }
+    }
+
+    // Runs the script as root in the mount namespace that the board's launcher made for the tests.
+    static void Shell(string script)
+    {
+      var shell = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", "-ec '" + script + "'") { UseShellExecute = false });
+      shell.WaitForExit();
+      Assert.Equal(0, shell.ExitCode);
+    }
+
+    [Fact]
+    public void ConnectPassesOverAPortThatIsNotTheBoardAndReportsNoBoard()
+    {
+      // An overlay on /dev adds a port that is no board and is tried before the board's ports.
+      var ports = string.Join(" ", SerialPort.GetPortNames());
+      Shell("d=/tmp/zalmerex-ports; mkdir -p $d; mount -t tmpfs tmpfs $d; mkdir $d/u $d/w; touch $d/board $d/none; " +
+            "mount --bind " + SerialPort.GetPortNames()[0] + " $d/board; " +
+            "mount -t overlay overlay -o lowerdir=/dev,upperdir=$d/u,workdir=$d/w /dev; " +
+            "for p in " + ports + "; do mount --bind $d/board $p; done; touch /dev/ttyUSB9");
+      try
+      {
+        Assert.Equal("/dev/ttyUSB9", SerialPort.GetPortNames().Last());
+        var form = new Form1();
+        var texts = Ui.Answer(form.Show);
+        var title = form.Text;
+        Ui.Get<SerialPort>(form, "_serialPort").Close();
+        form.Dispose();
+        Assert.Empty(texts);
+        Assert.Equal(Title, title);
+
+        Shell("for p in " + ports + "; do mount --bind /tmp/zalmerex-ports/none $p; done");
+        form = new Form1();
+        Assert.Equal(new[] { "LTDevice Not Found" }, Ui.Answer(form.Show));
+        Assert.False(Ui.Get<SerialPort>(form, "_serialPort").IsOpen);
+        form.Dispose();
+      }
+      finally
+      {
+        Shell("umount -l /dev; umount -l /tmp/zalmerex-ports/board; umount -l /tmp/zalmerex-ports");
       }
     }
 
