@@ -1735,14 +1735,14 @@ namespace ZALMEREX
             else
             {
                 // The temperature threshold is kelvin times 128. For example, 25 °C gives
-                // ceil(298.15 * 128) = 38164. Only X2 formatting is applied when writing.
+                // ceil(298.15 * 128) = 38164. Only its high byte goes to the one-byte register.
                 int value = (int)Math.Ceiling(((tempThrHRegTextBox.Value) + 273.15) * 128);
                 if (value > 65535)
                 {
                     MessageBox.Show("Entered Value Exceeds Maximum Temperature " + (510 - 273.15) + "°C. Please Enter New Value.");
                     return;
                 }
-                string hex = value.ToString("X2");
+                string hex = (value >> 8).ToString("X2");
                 _serialPort.Write("MIsSC8S16S" + hex + "p");
             }
         }
@@ -1768,7 +1768,7 @@ namespace ZALMEREX
                     MessageBox.Show("Entered Value Exceeds Maximum Temperature " + (510 - 273.15) + "°C. Please Enter New Value.");
                     return;
                 }
-                string hex = value.ToString("X2");
+                string hex = (value >> 8).ToString("X2");
                 _serialPort.Write("MIsSC8S17S" + hex + "p");
             }
         }

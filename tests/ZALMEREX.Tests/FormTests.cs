@@ -319,6 +319,8 @@ namespace ZALMEREX.Tests
         Write(s, "iThrL", 0.12, d.getCurrentThrLowReg, "9999");      // rounded up instead
         Write(s, "tempThrH", 25, d.getTempThrHighReg, "95");         // 298.15 K * 128, high byte
         Write(s, "tempThrL", -10, d.getTempThrLowReg, "83");
+        Write(s, "tempThrH", -260, d.getTempThrHighReg, "06");       // 1684, high byte
+        Write(s, "tempThrL", -250, d.getTempThrLowReg, "0B");        // 2964
 
         s.Control<Numeric>("voltThrHRegTextBox").Value = 30;
         Assert.Equal(new[] { "Entered Value Exceeds Maximum Voltage 23.6V). Please Enter New Value." },
