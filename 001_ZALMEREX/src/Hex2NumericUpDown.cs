@@ -16,11 +16,13 @@ namespace ZALMEREX
       TextBox textBox = source as TextBox;
       Int32 value;
 
-      if (Hexadecimal && Int32.TryParse(textBox.Text, System.Globalization.NumberStyles.HexNumber, null, out value))
+      if (Hexadecimal && Int32.TryParse(textBox.Text, System.Globalization.NumberStyles.HexNumber, null, out value) && textBox.Text != value.ToString("X2"))
       {
-        // Setting Text raises this handler again, but the formatted text parses to the same
-        // string, so the recursion ends after one extra pass.
+        // Setting Text raises this handler again, and the padded text then goes to the base
+        // handler, which records a user edit so that the text is parsed into Value. The caret
+        // goes back to the end, so the next digit is typed after the padded text.
         textBox.Text = value.ToString("X2");
+        textBox.SelectionStart = textBox.Text.Length;
       }
       else
       {
@@ -38,9 +40,10 @@ namespace ZALMEREX
       TextBox textBox = source as TextBox;
       Int32 value;
 
-      if (Hexadecimal && Int32.TryParse(textBox.Text, System.Globalization.NumberStyles.HexNumber, null, out value))
+      if (Hexadecimal && Int32.TryParse(textBox.Text, System.Globalization.NumberStyles.HexNumber, null, out value) && textBox.Text != value.ToString("X4"))
       {
         textBox.Text = value.ToString("X4");
+        textBox.SelectionStart = textBox.Text.Length;
       }
       else
       {

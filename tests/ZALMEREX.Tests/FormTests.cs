@@ -197,15 +197,6 @@ namespace ZALMEREX.Tests
       }
     }
 
-    // Types the text over what the box holds, one key at a time, as a user does.
-    static void Type(NumericUpDown box, string text)
-    {
-      var edit = Ui.Get<TextBox>(box, "txtView");
-      edit.SelectAll();
-      foreach (var key in text)
-        edit.SelectedText = key.ToString();
-    }
-
     [Fact]
     public void BatterySetupSuggestsThePrescalerAndRefusesATooLargeResistor()
     {
@@ -219,7 +210,7 @@ namespace ZALMEREX.Tests
                                      new[] { 30, 50, 16 }, new[] { 10, 50, 4 }, new[] { 2, 50, 1 } })
         {
           sense.Value = pair[1];
-          Type(capacity, pair[0].ToString());
+          Ui.Type(capacity, pair[0].ToString());
           Assert.Equal(pair[2].ToString(), prescaler.Text);
           var lsb = 0.34 * (0.05 / pair[1]) * (pair[2] / 4096.0);
           Assert.Equal("ACR and Threshold LSB: " + lsb.ToString("E2") + "Ah", s.Control<Label>("LSB_acrLabel").Text);
@@ -227,7 +218,7 @@ namespace ZALMEREX.Tests
         }
         Assert.Equal(65535, gauge.Maximum);
 
-        Type(capacity, "2250");
+        Ui.Type(capacity, "2250");
         sense.Value = 100;
         Assert.Equal(new[] { "Please pick Sense Resistor < 495.16 mOhms" }, Ui.Answer(() => sense.Value = 500));
         Assert.Equal("1024", prescaler.Text);

@@ -77,6 +77,20 @@ namespace ZALMEREX.Tests
     }
 
     [Fact]
+    public void HexUpDownsPadTheTypedDigitsAndTakeThemAsTheValue()
+    {
+      var two = new Hex2NumericUpDown { Hexadecimal = true, Maximum = 0xFF };
+      Ui.Type(two, "12");
+      Assert.Equal("12", two.Text);
+      Assert.Equal(0x12, two.Value);
+
+      var four = new Hex4NumericUpDown { Hexadecimal = true, Maximum = 0xFFFF };
+      Ui.Type(four, "123");
+      Assert.Equal("0123", four.Text);
+      Assert.Equal(0x123, four.Value);
+    }
+
+    [Fact]
     public void GaugeKeepsValueInsideItsLimits()
     {
       var gauge = new BatteryGauge.BatteryGauge { Maximum = 20, Minimum = 10 };

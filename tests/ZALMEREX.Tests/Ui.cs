@@ -22,6 +22,15 @@ namespace ZALMEREX.Tests
       return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
     }
 
+    // Types the text over what the box holds, one key at a time, as a user does.
+    public static void Type(NumericUpDown box, string text)
+    {
+      var edit = Get<TextBox>(box, "txtView");
+      edit.SelectAll();
+      foreach (var key in text)
+        edit.SelectedText = key.ToString();
+    }
+
     // Runs the action and closes each message box it shows; returns their texts.
     public static string[] Answer(Action action)
     {
