@@ -722,19 +722,20 @@ namespace ZALMEREX
 
                     while (true)
                     {
-                        // This drops points older than the window start. Points[1] is read, so
-                        // both series need at least two points when the window shifts.
-                        if (chargeChartSeries.Points[1].XValue < this.minTime)
+                        // This drops points older than the window start, keeping the last one
+                        // before it. A series with fewer than two points keeps them.
+                        bool chargeTrimmed = chargeChartSeries.Points.Count > 1 && chargeChartSeries.Points[1].XValue < this.minTime;
+                        if (chargeTrimmed)
                         {
                             chargeChartSeries.Points.RemoveAt(0);
                         }
                         // The current series is trimmed only in modes that plot current. The loop
-                        // ends when no more current points can go.
-                        if (currentChartSeries.Points[1].XValue < this.minTime && this.manual_RadioButton.Checked == false && this.sleep_RadioButton.Checked == false)
+                        // ends when no more charge or current points can go.
+                        if (this.manual_RadioButton.Checked == false && this.sleep_RadioButton.Checked == false && currentChartSeries.Points.Count > 1 && currentChartSeries.Points[1].XValue < this.minTime)
                         {
                             currentChartSeries.Points.RemoveAt(0);
                         }
-                        else
+                        else if (!chargeTrimmed)
                             break;
                     }
 

@@ -160,6 +160,16 @@ namespace ZALMEREX.Tests
         Assert.True(s.Control<RadioButton>("sleep_RadioButton").Checked);
         Assert.Equal(0x00, s.ControlRegister & 0xC0);
         Assert.Equal("ADC OFF", s.Control<TextBox>("voltageText").Text);
+
+        // Sampling asleep past the 300 s window: the charge points before it go but the last, and
+        // the current series, which sleep does not plot, stays empty.
+        s.Click("startButton");
+        Ui.Call(s.Form, "scan", null, null);
+        Ui.Call(s.Form, "scan", null, null);
+        Ui.Set(s.Form, "startTime", Ui.Get<DateTime>(s.Form, "startTime").AddSeconds(-400));
+        Ui.Call(s.Form, "scan", null, null);
+        s.Click("startButton");
+        Assert.Equal(2, s.Control<Chart>("chargeChart").Series[0].Points.Count);
       }
     }
 

@@ -17,6 +17,11 @@ namespace ZALMEREX.Tests
       return (T)owner.GetType().GetField(name, Any).GetValue(owner);
     }
 
+    public static void Set(object owner, string name, object value)
+    {
+      owner.GetType().GetField(name, Any).SetValue(owner, value);
+    }
+
     public static object Call(object owner, string name, params object[] args)
     {
       return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
