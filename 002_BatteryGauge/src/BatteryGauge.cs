@@ -169,8 +169,9 @@ namespace BatteryGauge
       {
         var gr = e.Graphics;
         gr.SmoothingMode = SmoothingMode.HighQuality;
-        var width = e.ClipRectangle.Width;
-        var height = e.ClipRectangle.Height;
+        // The whole control is drawn, whatever part of it is to be repainted.
+        var width = this.ClientSize.Width;
+        var height = this.ClientSize.Height;
         var backgroundBrush = Brushes.SlateGray;
         var topBrush = Brushes.Silver;
         var borderPen = Pens.Black;
@@ -201,7 +202,9 @@ namespace BatteryGauge
         }
 
         // Translucent white stripe (alpha 100) gives a highlight over the body.
-        gr.FillRectangle(new SolidBrush(Color.FromArgb(100, 255, 255, 255)), (3 * width) / 5, 19, width / 5, height - 19);
+        var highlightBrush = new SolidBrush(Color.FromArgb(100, 255, 255, 255));
+        gr.FillRectangle(highlightBrush, (3 * width) / 5, 19, width / 5, height - 19);
+        highlightBrush.Dispose();
         gr.DrawLine(borderPen, 0, 11, 0, height - 8);
         gr.DrawLine(borderPen, width - 1, 11, width - 1, height - 8);
         gr.DrawArc(borderPen, 0, height - 17, width - 1, 16, 0, 180);

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
@@ -102,6 +103,28 @@ namespace ZALMEREX.Tests
       Assert.Equal(new[] { 30, 31, 30 }, new[] { gauge.Minimum, gauge.Maximum, gauge.Value });
       gauge.Maximum = 12;
       Assert.Equal(new[] { 11, 12, 12 }, new[] { gauge.Minimum, gauge.Maximum, gauge.Value });
+    }
+
+    [Fact]
+    public void GaugeRepaintsAStripAsPartOfTheWholePicture()
+    {
+      var gauge = new BatteryGauge.BatteryGauge { Maximum = 20, Minimum = 10, Value = 15 };
+      System.Func<Rectangle, Bitmap> paint = clip =>
+      {
+        var bitmap = new Bitmap(gauge.Width, gauge.Height);
+        using (var graphics = Graphics.FromImage(bitmap))
+        {
+          graphics.SetClip(clip);
+          Ui.Call(gauge, "OnPaint", new PaintEventArgs(graphics, clip));
+        }
+        return bitmap;
+      };
+      var whole = paint(gauge.ClientRectangle);
+      var strip = new Rectangle(0, 100, gauge.Width, 20);
+      var part = paint(strip);
+      for (var y = strip.Top; y < strip.Bottom; y++)
+        for (var x = strip.Left; x < strip.Right; x++)
+          Assert.Equal(whole.GetPixel(x, y), part.GetPixel(x, y));
     }
 
     [Fact]
