@@ -515,9 +515,9 @@ namespace ZALMEREX
             temp = this.OBDEREN294X.getTemp();
             float minvolt = 2250f;
 
-            // Raw temperature counts span 510 K over 65535. The multiply and divide are integer,
-            // so the kelvin value is whole before 273.15 is subtracted.
-            tempText.Text = ((int.Parse(temp, System.Globalization.NumberStyles.HexNumber) * 510) / 65535 - 273.15).ToString("F1");    
+            // Raw temperature counts span 510 K over 65535. The divide is in floating point, so the
+            // kelvin value keeps its fraction before 273.15 is subtracted.
+            tempText.Text = ((int.Parse(temp, System.Globalization.NumberStyles.HexNumber) * 510) / 65535.0 - 273.15).ToString("F1");    
 
             voltageText.Text = batteryV.ToString("N3");
             currentText.Text = batteryA.ToString("N3");
@@ -1217,15 +1217,14 @@ namespace ZALMEREX
 
                     if (celsiusRadio.Checked)
                     {
-                        // This is the same integer-kelvin conversion as in
-                        // calculateBatteryVoltage.
-                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535 - 273.15).ToString("F1");
+                        // This is the same kelvin conversion as in calculateBatteryVoltage.
+                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535.0 - 273.15).ToString("F1");
                         kelvinRadio.Checked = false;
                     }
 
                     if (kelvinRadio.Checked)
                     {
-                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535).ToString("F1");
+                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535.0).ToString("F1");
                         celsiusRadio.Checked = false;
                     }
 
@@ -1382,15 +1381,14 @@ namespace ZALMEREX
                 {
                     if (temp != null)
                     {
-                        // Kelvin conversion is integer-truncated here too, shown with two
-                        // decimals.
-                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535 - 273.15).ToString("F2");
+                        // The same kelvin conversion, shown with two decimals.
+                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535.0 - 273.15).ToString("F2");
                     }
                 }
                 else
                 {
                     if(temp != null)
-                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535).ToString("F2");
+                        tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535.0).ToString("F2");
                 }
             }
         }
@@ -1903,13 +1901,13 @@ namespace ZALMEREX
 
                 if (celsiusRadio.Checked)
                 {
-                    tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535 - 273.15).ToString("F1");
+                    tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535.0 - 273.15).ToString("F1");
                     kelvinRadio.Checked = false;
                 }
 
                 if (kelvinRadio.Checked)
                 {
-                    tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535).ToString("F1");
+                    tempText.Text = (((int.Parse(temp, System.Globalization.NumberStyles.HexNumber)) * 510) / 65535.0).ToString("F1");
                     celsiusRadio.Checked = false;
                 }
 

@@ -100,7 +100,7 @@ namespace ZALMEREX.Tests
         Ui.Pump(600, () => s.Click("startButton"));
         var volts = Hex(s.Device.getVoltage()) * 23.6 / 65535;
         var amperes = (Hex(s.Device.getCurrent()) - 32767f) / 32767f * 0.6f;
-        var kelvin = Hex(s.Device.getTemp()) * 510 / 65535;
+        var kelvin = Hex(s.Device.getTemp()) * 510 / 65535.0;
         Assert.Equal(volts.ToString("F3"), s.Control<TextBox>("voltageText").Text);
         Assert.Equal((amperes * 1000f).ToString("F3"), s.Control<TextBox>("currentText").Text);
         Assert.Equal("mA", s.Control<Label>("label8").Text);
@@ -140,7 +140,7 @@ namespace ZALMEREX.Tests
         Assert.Equal("[mAh]", s.Control<Label>("chargeUnitLabel").Text);
 
         s.Check("kelvinRadio");
-        Assert.Equal((Hex(s.Device.getTemp()) * 510 / 65535).ToString("F2"), s.Control<TextBox>("tempText").Text);
+        Assert.Equal((Hex(s.Device.getTemp()) * 510 / 65535.0).ToString("F2"), s.Control<TextBox>("tempText").Text);
       }
     }
 
