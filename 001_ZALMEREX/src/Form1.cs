@@ -266,7 +266,6 @@ namespace ZALMEREX
             else if (this.ccDisabled_RadioButton.Checked)
             {
                 ctrlReg &= ~0x06;
-                ctrlReg |= 0x02;
             }
             else
             {
@@ -1925,7 +1924,8 @@ namespace ZALMEREX
 
                 timer2.Enabled = true;
                 timer2.Interval = 2000;
-                // A handler is added each time manual mode is chosen.
+                // The handler is added once: an earlier choice's handler is dropped first.
+                timer2.Tick -= new System.EventHandler(displaymanual);
                 timer2.Tick += new System.EventHandler(displaymanual);
                 timer2.Start();
             }
@@ -2072,6 +2072,7 @@ namespace ZALMEREX
                         {
                             this.ara_picturebox.Image = ZALMEREX.Properties.Resources.indicatorLED_disabled_32;
                             this.uvlo = false;
+                            this.alertSet = false;
                         }
                     }
                 }

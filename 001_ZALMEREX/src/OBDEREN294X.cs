@@ -60,7 +60,7 @@ namespace ZALMEREX
             {
                 case (0):
                     fullScaleVoltage = 23.6f;
-                    voltageLSB = 0.00035;
+                    voltageLSB = 0.00036;
                     // Display text only; it is not derived from voltageLSB.
                     voltString = "360µV";
                     this.type = 0;
@@ -230,10 +230,9 @@ namespace ZALMEREX
 
         //@param Rsense a given sense resistance to calculate current
         //@return float value (LSB) of current reading
-        public float getCurrentDouble(float Rsense, DateTime t)
+        public float getCurrentDouble(float Rsense, out DateTime t)
         {
-            // The t passed in is overwritten by getCurrent and the caller never sees the
-            // timestamp, since t is not an out parameter here.
+            // t receives the request time that getCurrent records.
             float amperes = Int32.Parse(getCurrent(out t), System.Globalization.NumberStyles.HexNumber);
             if (type == 2)
             {
@@ -283,7 +282,7 @@ namespace ZALMEREX
 
         //@param chargeLSB a given chargeLSB to convert hex values
         //@return charge value in A*hr of the accumulated charge register
-        public double getChargeDouble(double chargeLSB, DateTime t)
+        public double getChargeDouble(double chargeLSB, out DateTime t)
         {
             // The caller's chargeLSB is used rather than CHARGELSB, so the result depends on the
             // caller choosing the LSB that matches the device type.

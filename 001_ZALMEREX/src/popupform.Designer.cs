@@ -27,6 +27,7 @@ namespace ZALMEREX
             this.exitbutton.TabIndex = 0;
             this.exitbutton.Text = "OK";
             this.exitbutton.UseVisualStyleBackColor = true;
+            this.exitbutton.Click += new System.EventHandler(this.exitbutton_Click);
             // 
             // label1
             // 

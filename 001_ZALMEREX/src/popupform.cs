@@ -12,6 +12,11 @@ namespace ZALMEREX
         {
             InitializeComponent();
         }
+
+        private void exitbutton_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
         
     }
 }
