@@ -61,9 +61,10 @@ namespace ZALMEREX.Tests
     public void ConnectPassesOverAPortThatIsNotTheBoardAndReportsNoBoard()
     {
       // An overlay on /dev adds a port that is no board and is tried before the board's ports.
-      var ports = string.Join(" ", SerialPort.GetPortNames());
+      var names = SerialPort.GetPortNames();
+      var ports = string.Join(" ", names);
       Shell("d=/tmp/zalmerex-ports; mkdir -p $d; mount -t tmpfs tmpfs $d; mkdir $d/u $d/w; touch $d/board $d/none; " +
-            "mount --bind " + SerialPort.GetPortNames()[0] + " $d/board; " +
+            "mount --bind " + names[0] + " $d/board; " +
             "mount -t overlay overlay -o lowerdir=/dev,upperdir=$d/u,workdir=$d/w /dev; " +
             "for p in " + ports + "; do mount --bind $d/board $p; done; touch /dev/ttyUSB9");
       try
