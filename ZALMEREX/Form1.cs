@@ -139,7 +139,7 @@ namespace ZALMEREX
                         // Whatever it printed meanwhile is then discarded, so the reply to "I" is
                         // the next line.
                         System.Threading.Thread.Sleep(2000);
-                        this._serialPort.ReadExisting().ToString();
+                        this._serialPort.ReadExisting();
                         this._serialPort.Write("I");
                         System.Threading.Thread.Sleep(30);
                         string board = this._serialPort.ReadLine();
@@ -494,7 +494,7 @@ namespace ZALMEREX
                 // The charge LSB in Ah scales with the prescaler over 4096 and inversely with the
                 // sense resistor. For example, 100 mOhm with M = 1024 gives 0.34 * 0.0005 * 0.25 =
                 // 4.25e-5 Ah per count.
-                chargeLSB = .34 * (0.05 / senseRes) * ((double)prescalarM / 4096.0);
+                chargeLSB = .34 * (0.05 / senseRes) * (prescalarM / 4096.0);
                 LSB_acrLabel.Text = "ACR and Threshold LSB: " + chargeLSB.ToString("E2") + "Ah";
                 calculateBatteryLimits();
             }
@@ -524,7 +524,7 @@ namespace ZALMEREX
             
             // Per-cell voltage is corrected for a load drop proportional to current, scaled
             // against the 2250 mAh reference capacity the table was built for.
-            double volt = (batteryV / (double)numofCells) - ((minvolt / capacity) * batteryA * .080);
+            double volt = (batteryV / numofCells) - ((minvolt / capacity) * batteryA * .080);
 
 
             // Discharge Curve table and algortihm
@@ -883,7 +883,7 @@ namespace ZALMEREX
         private void senseResNumeric_ValueChanged(object sender, EventArgs e)
         {
             double currLSB = this.OBDEREN294X.getCurrentLSB();
-            double LSB = ((currLSB * 1000.0) / (double)(double)senseResNumeric.Value);
+            double LSB = ((currLSB * 1000.0) / (double)senseResNumeric.Value);
             LSB_currentLabel.Text = "Current and Threshold LSB: " + LSB.ToString("E1") + "A";
 
             calculatePrescalar();
@@ -910,7 +910,7 @@ namespace ZALMEREX
             prescalarM = Convert.ToInt32(preScalerComboBox.Text);
             // This uses the same LSB formula as calculatePrescalar, so a manual pick changes the
             // ACR scaling and gauge limits immediately.
-            chargeLSB = .34 * (0.05 / senseRes) * ((double)prescalarM / 4096.0);
+            chargeLSB = .34 * (0.05 / senseRes) * (prescalarM / 4096.0);
             LSB_acrLabel.Text = "ACR and Threshold LSB: " + chargeLSB.ToString("E1") + "Ah";
 
             int controlReg = int.Parse(control, System.Globalization.NumberStyles.HexNumber);
@@ -1450,7 +1450,7 @@ namespace ZALMEREX
         {
             int value;
             // Both formats send the value as a two-digit hex byte. Values above 255 are refused.
-            if ((int)controlRegTextBox.Format == (int)(Format.Hex))
+            if (controlRegTextBox.Format == Format.Hex)
             {
                 value = (int)controlRegTextBox.Value;
                 if (value > 255)
@@ -1471,7 +1471,7 @@ namespace ZALMEREX
 
         private void acrRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)acrRegTextBox.Format == (int)(Format.Hex))
+            if (acrRegTextBox.Format == Format.Hex)
             {
                 int value = (int)acrRegTextBox.Value;
                 if (value > 65535)
@@ -1492,7 +1492,7 @@ namespace ZALMEREX
                 // Converts mAh to ACR counts (mAh * 0.001 / LSB), then adds them on top of the
                 // empty point. An entry of 0 therefore writes the empty level, and the full
                 // capacity writes about 65535.
-                int value = (int)System.Math.Ceiling(((double)acrRegTextBox.Value * .001) * (1 / chargeLSB));
+                int value = (int)System.Math.Ceiling((acrRegTextBox.Value * .001) * (1 / chargeLSB));
                 int maximum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
                 // Sums above 65535 would not fit the 16-bit register, so they are refused instead
                 // of wrapped.
@@ -1512,7 +1512,7 @@ namespace ZALMEREX
 
         private void chrgThrHRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)chrgThrHRegTextBox.Format == (int)(Format.Hex))
+            if (chrgThrHRegTextBox.Format == Format.Hex)
             {
                 int value = (int)chrgThrHRegTextBox.Value;
                 if (value > 65535)
@@ -1548,7 +1548,7 @@ namespace ZALMEREX
 
         private void chrgThrLRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)chrgThrLRegTextBox.Format == (int)(Format.Hex))
+            if (chrgThrLRegTextBox.Format == Format.Hex)
             {
                 int value = (int)chrgThrLRegTextBox.Value;
                 if (value > 65535)
@@ -1564,7 +1564,7 @@ namespace ZALMEREX
             }
             else
             {
-                int value = (int)System.Math.Ceiling(((double)chrgThrLRegTextBox.Value * .001) * (1 / chargeLSB));
+                int value = (int)System.Math.Ceiling((chrgThrLRegTextBox.Value * .001) * (1 / chargeLSB));
                 int maximum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
                 // The low charge threshold gets only the upper bound check, so a negative mAh
                 // entry is written below the empty point.
@@ -1584,7 +1584,7 @@ namespace ZALMEREX
 
         private void voltThrHRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)voltThrHRegTextBox.Format == (int)(Format.Hex))
+            if (voltThrHRegTextBox.Format == Format.Hex)
             {
                 int value = (int)voltThrHRegTextBox.Value;
                 if (value > 65535)
@@ -1618,7 +1618,7 @@ namespace ZALMEREX
 
         private void voltThrLRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)voltThrLRegTextBox.Format == (int)(Format.Hex))
+            if (voltThrLRegTextBox.Format == Format.Hex)
             {
                 int value = (int)voltThrLRegTextBox.Value;
                 if (value > 65535)
@@ -1650,7 +1650,7 @@ namespace ZALMEREX
 
         private void iThrHRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)iThrHRegTextBox.Format == (int)(Format.Hex))
+            if (iThrHRegTextBox.Format == Format.Hex)
             {
                 int value = (int)iThrHRegTextBox.Value;
                 if (value > 65535)
@@ -1669,7 +1669,7 @@ namespace ZALMEREX
                 // Current thresholds are offset-binary, with 32767 meaning zero current and full
                 // scale at 60 / mOhm amps. For example, 0.3 A at 100 mOhm gives 0.3 * 1.667 *
                 // 32767 + 32767 = 49150. Anything above 0.6 A there exceeds 65535 and is rejected.
-                int value = (int)(iThrHRegTextBox.Value * ((float)(float)senseResNumeric.Value / 60.0) * 32767.0 + 32767.0);
+                int value = (int)(iThrHRegTextBox.Value * ((float)senseResNumeric.Value / 60.0) * 32767.0 + 32767.0);
                 if (value > 65535)
                 {
                     MessageBox.Show("Entered Value Exceeds Maximum Current " + (60 / senseResNumeric.Value) + "A. Please Enter New Value.");
@@ -1685,7 +1685,7 @@ namespace ZALMEREX
 
         private void iThrLRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)iThrLRegTextBox.Format == (int)(Format.Hex))
+            if (iThrLRegTextBox.Format == Format.Hex)
             {
                 int value = (int)iThrLRegTextBox.Value;
                 if (value > 65535)
@@ -1719,7 +1719,7 @@ namespace ZALMEREX
 
         private void tempThrHRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)tempThrHRegTextBox.Format == (int)(Format.Hex))
+            if (tempThrHRegTextBox.Format == Format.Hex)
             {
                 int value = (int)tempThrHRegTextBox.Value;
                 if (value > 65535)
@@ -1747,7 +1747,7 @@ namespace ZALMEREX
 
         private void tempThrLRegButton_Click(object sender, EventArgs e)
         {
-            if ((int)tempThrLRegTextBox.Format == (int)(Format.Hex))
+            if (tempThrLRegTextBox.Format == Format.Hex)
             {
                 int value = (int)tempThrLRegTextBox.Value;
                 if (value > 65535)
