@@ -79,7 +79,7 @@ namespace ZALMEREX
                     // types 0 and 1 share those defaults.
                     CHARGELSB = 0.0004;
                     TEMPLSB = 0.25;
-                    CURRENTLSB = 0.00031740000122226775;
+                    CURRENTLSB = 0.0003174f;
                     this.type = 2;
                     break;
             }
@@ -160,8 +160,7 @@ namespace ZALMEREX
         {
             // Raw 16-bit reading scaled so 0xFFFF maps to full scale; e.g. 0x8000 on type 0 gives
             // 32768 * 23.6 / 65535, about 11.8 V.
-            double testFloat = (Int32.Parse(getVoltage(), System.Globalization.NumberStyles.HexNumber) * (getFullScaleVoltage() / 65535f));
-            return testFloat;
+            return Int32.Parse(getVoltage(), System.Globalization.NumberStyles.HexNumber) * (getFullScaleVoltage() / 65535f);
         }
 
         //@return lowercase hex string of raw temperature data
@@ -185,9 +184,9 @@ namespace ZALMEREX
         public float getTempDouble()
         {       
             float temperature = Int32.Parse(getTemp(), System.Globalization.NumberStyles.HexNumber);
-            // Fixed scale independent of TEMPLSB and type; e.g. raw 0x9000 (36864) gives about
-            // 286.9, which appears to equal 36864 * 510 / 65535, the FULLSCALETEMP span.
-            temperature *= 0.007782101f;
+            // Fixed scale independent of TEMPLSB and type: FULLSCALETEMP over 65535 counts; e.g.
+            // raw 0x9000 (36864) gives 36864 * 510 / 65535, about 286.9.
+            temperature *= FULLSCALETEMP / 65535f;
             return temperature;
         }
 

@@ -33,8 +33,7 @@ namespace ZALMEREX
     {
       var buffer = new byte[2];
       var readPointer = 0;
-      var timeNow = DateTime.Now;
-      var timeoutPoint = timeNow.AddMilliseconds(timeout);
+      var timeoutPoint = DateTime.Now.AddMilliseconds(timeout);
       while (true)
       {
         readPointer += port.Read(buffer, readPointer, 2 - readPointer);

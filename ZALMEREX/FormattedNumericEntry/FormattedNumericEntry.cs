@@ -59,9 +59,8 @@ namespace FormattedNumericEntry
                 }
                 else
                 {
-                    int j = 0;
-                    this.Text = j.ToString("F" + decimalPlaces);
-                    value = (double)0;
+                    this.Text = 0.ToString("F" + decimalPlaces);
+                    value = 0;
                 };
             };
         }
