@@ -512,7 +512,7 @@ namespace ZALMEREX
             int numofCells = (int)cellNumNumeric.Value;
             float capacity = (float)capacityNumeric.Value;
             temp = this.OBDEREN294X.getTemp();
-            float minvolt = 2250f;
+            float referenceCapacity = 2250f;
 
             // Raw temperature counts span 510 K over 65535. The divide is in floating point, so the
             // kelvin value keeps its fraction before 273.15 is subtracted.
@@ -524,7 +524,7 @@ namespace ZALMEREX
             
             // Per-cell voltage is corrected for a load drop proportional to current, scaled
             // against the 2250 mAh reference capacity the table was built for.
-            double volt = (batteryV / numofCells) - ((minvolt / capacity) * batteryA * .080);
+            double volt = (batteryV / numofCells) - ((referenceCapacity / capacity) * batteryA * .080);
 
 
             // Discharge Curve table and algortihm
@@ -539,7 +539,7 @@ namespace ZALMEREX
             
             // This scales the reference-cell usage to the configured capacity. For example, 1000
             // mAh used on a 4500 mAh battery becomes 2000 mAh.
-            capacityUsed = capacityUsed * (capacity / minvolt);
+            capacityUsed = capacityUsed * (capacity / referenceCapacity);
 
             // A negative result means the voltage is off the table. initialACR then keeps its old
             // value and the caller writes that back to the device.
@@ -1493,16 +1493,16 @@ namespace ZALMEREX
                 // empty point. An entry of 0 therefore writes the empty level, and the full
                 // capacity writes about 65535.
                 int value = (int)System.Math.Ceiling((acrRegTextBox.Value * .001) * (1 / chargeLSB));
-                int maximum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
+                int minimum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
                 // Sums above 65535 would not fit the 16-bit register, so they are refused instead
                 // of wrapped.
-                int complemented = (maximum + value);
-                if (complemented > 65535)
+                int acrValue = (minimum + value);
+                if (acrValue > 65535)
                 {
                     MessageBox.Show("Entered Value Exceeds Battery Capacity (" + this.capacityNumeric.Value + " mAh). Modify PreScaler or Enter New Value.");
                     return;
                 }
-                string hex = complemented.ToString("X4");
+                string hex = acrValue.ToString("X4");
                 string msb = hex.Substring(0, 2);
                 string lsb = hex.Substring(2);
                 _serialPort.Write("MIsSC8S02S" + msb + "p");
@@ -1531,9 +1531,9 @@ namespace ZALMEREX
                 // Charge thresholds use the same empty-relative offset as the ACR. The lower bound
                 // check rejects negative entries that would fall below empty.
                 int value = (int)(Math.Ceiling(chrgThrHRegTextBox.Value) * .001 * (1 / chargeLSB));
-                int maximum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
-                int threshval = maximum + value;
-                if (threshval > 65535 || threshval < maximum)
+                int minimum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
+                int threshval = minimum + value;
+                if (threshval > 65535 || threshval < minimum)
                 {
                     MessageBox.Show("Entered Value Exceeds ACR Register Limit (" + this.capacityNumeric.Value + " mAh). Modify PreScaler or Enter New Value.");
                     return;
@@ -1565,10 +1565,10 @@ namespace ZALMEREX
             else
             {
                 int value = (int)System.Math.Ceiling((chrgThrLRegTextBox.Value * .001) * (1 / chargeLSB));
-                int maximum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
+                int minimum = (int)(65535.0 - ((double)this.capacityNumeric.Value / (1000.0 * chargeLSB)));
                 // The low charge threshold gets only the upper bound check, so a negative mAh
                 // entry is written below the empty point.
-                int threshval = maximum + value;
+                int threshval = minimum + value;
                 if (threshval > 65535)
                 {
                     MessageBox.Show("Entered Value Exceeds ACR Register Limit (" + this.capacityNumeric.Value + " mAh). Modify PreScaler or Enter New Value.");
