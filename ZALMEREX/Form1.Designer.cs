@@ -46,7 +46,7 @@ namespace ZALMEREX
             this.logoPicture = new System.Windows.Forms.PictureBox();
             this.titleText = new System.Windows.Forms.RichTextBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
+            this.currentTextUnitLabel = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
@@ -63,7 +63,7 @@ namespace ZALMEREX
             this.label14 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.chargeChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.batteryGaugeTabPage = new System.Windows.Forms.TabPage();
             this.label15 = new System.Windows.Forms.Label();
             this.batterymAhLabel = new System.Windows.Forms.Label();
             this.preScalerComboBox = new System.Windows.Forms.ComboBox();
@@ -86,8 +86,8 @@ namespace ZALMEREX
             this.label21 = new System.Windows.Forms.Label();
             this.annotatedBatteryGauge1 = new BatteryGauge.AnnotatedBatteryGauge();
             this.userTextBox = new FormattedNumericEntry.Numeric();
-            this.tabPage4 = new System.Windows.Forms.TabPage();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.registersTabPage = new System.Windows.Forms.TabPage();
+            this.senseResistorBox = new System.Windows.Forms.GroupBox();
             this.label50 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.LSB_tempThrLabel = new System.Windows.Forms.Label();
@@ -204,13 +204,13 @@ namespace ZALMEREX
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.currentChart)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chargeChart)).BeginInit();
-            this.tabPage3.SuspendLayout();
+            this.batteryGaugeTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.senseResNumeric)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cellNumNumeric)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.capacityNumeric)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            this.tabPage4.SuspendLayout();
-            this.groupBox3.SuspendLayout();
+            this.registersTabPage.SuspendLayout();
+            this.senseResistorBox.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.controlBox.SuspendLayout();
@@ -289,7 +289,7 @@ namespace ZALMEREX
             this.splitContainer1.Panel1.Controls.Add(this.logoPicture);
             this.splitContainer1.Panel1.Controls.Add(this.titleText);
             this.splitContainer1.Panel1.Controls.Add(this.label7);
-            this.splitContainer1.Panel1.Controls.Add(this.label8);
+            this.splitContainer1.Panel1.Controls.Add(this.currentTextUnitLabel);
             this.splitContainer1.Panel1.Controls.Add(this.label10);
             this.splitContainer1.Panel1.Controls.Add(this.label11);
             this.splitContainer1.Panel1.Controls.Add(this.label12);
@@ -475,15 +475,15 @@ namespace ZALMEREX
             this.label7.TabIndex = 16;
             this.label7.Text = "Temperature";
             // 
-            // label8
+            // currentTextUnitLabel
             // 
-            this.label8.AutoSize = true;
-            this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label8.Location = new System.Drawing.Point(196, 311);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(65, 20);
-            this.label8.TabIndex = 13;
-            this.label8.Text = "Ampere";
+            this.currentTextUnitLabel.AutoSize = true;
+            this.currentTextUnitLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.currentTextUnitLabel.Location = new System.Drawing.Point(196, 311);
+            this.currentTextUnitLabel.Name = "currentTextUnitLabel";
+            this.currentTextUnitLabel.Size = new System.Drawing.Size(65, 20);
+            this.currentTextUnitLabel.TabIndex = 13;
+            this.currentTextUnitLabel.Text = "Ampere";
             // 
             // label10
             // 
@@ -526,8 +526,8 @@ namespace ZALMEREX
             // tabControl1
             // 
             this.tabControl1.Controls.Add(this.tabPage1);
-            this.tabControl1.Controls.Add(this.tabPage3);
-            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.batteryGaugeTabPage);
+            this.tabControl1.Controls.Add(this.registersTabPage);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
@@ -681,36 +681,36 @@ namespace ZALMEREX
             this.chargeChart.TabIndex = 0;
             this.chargeChart.Text = "chart1";
             // 
-            // tabPage3
+            // batteryGaugeTabPage
             // 
-            this.tabPage3.Controls.Add(this.label15);
-            this.tabPage3.Controls.Add(this.batterymAhLabel);
-            this.tabPage3.Controls.Add(this.preScalerComboBox);
-            this.tabPage3.Controls.Add(this.label28);
-            this.tabPage3.Controls.Add(this.label13);
-            this.tabPage3.Controls.Add(this.senseResNumeric);
-            this.tabPage3.Controls.Add(this.cellNumNumeric);
-            this.tabPage3.Controls.Add(this.capacityNumeric);
-            this.tabPage3.Controls.Add(this.label27);
-            this.tabPage3.Controls.Add(this.pictureBox2);
-            this.tabPage3.Controls.Add(this.BatteryUserButton);
-            this.tabPage3.Controls.Add(this.BatteryLiOn_Button);
-            this.tabPage3.Controls.Add(this.BatteryEmptyButton);
-            this.tabPage3.Controls.Add(this.batteryFullButton);
-            this.tabPage3.Controls.Add(this.label26);
-            this.tabPage3.Controls.Add(this.label25);
-            this.tabPage3.Controls.Add(this.label24);
-            this.tabPage3.Controls.Add(this.label23);
-            this.tabPage3.Controls.Add(this.label22);
-            this.tabPage3.Controls.Add(this.label21);
-            this.tabPage3.Controls.Add(this.annotatedBatteryGauge1);
-            this.tabPage3.Controls.Add(this.userTextBox);
-            this.tabPage3.Location = new System.Drawing.Point(4, 22);
-            this.tabPage3.Name = "tabPage3";
-            this.tabPage3.Size = new System.Drawing.Size(733, 561);
-            this.tabPage3.TabIndex = 5;
-            this.tabPage3.Text = "Battery Gauge";
-            this.tabPage3.UseVisualStyleBackColor = true;
+            this.batteryGaugeTabPage.Controls.Add(this.label15);
+            this.batteryGaugeTabPage.Controls.Add(this.batterymAhLabel);
+            this.batteryGaugeTabPage.Controls.Add(this.preScalerComboBox);
+            this.batteryGaugeTabPage.Controls.Add(this.label28);
+            this.batteryGaugeTabPage.Controls.Add(this.label13);
+            this.batteryGaugeTabPage.Controls.Add(this.senseResNumeric);
+            this.batteryGaugeTabPage.Controls.Add(this.cellNumNumeric);
+            this.batteryGaugeTabPage.Controls.Add(this.capacityNumeric);
+            this.batteryGaugeTabPage.Controls.Add(this.label27);
+            this.batteryGaugeTabPage.Controls.Add(this.pictureBox2);
+            this.batteryGaugeTabPage.Controls.Add(this.BatteryUserButton);
+            this.batteryGaugeTabPage.Controls.Add(this.BatteryLiOn_Button);
+            this.batteryGaugeTabPage.Controls.Add(this.BatteryEmptyButton);
+            this.batteryGaugeTabPage.Controls.Add(this.batteryFullButton);
+            this.batteryGaugeTabPage.Controls.Add(this.label26);
+            this.batteryGaugeTabPage.Controls.Add(this.label25);
+            this.batteryGaugeTabPage.Controls.Add(this.label24);
+            this.batteryGaugeTabPage.Controls.Add(this.label23);
+            this.batteryGaugeTabPage.Controls.Add(this.label22);
+            this.batteryGaugeTabPage.Controls.Add(this.label21);
+            this.batteryGaugeTabPage.Controls.Add(this.annotatedBatteryGauge1);
+            this.batteryGaugeTabPage.Controls.Add(this.userTextBox);
+            this.batteryGaugeTabPage.Location = new System.Drawing.Point(4, 22);
+            this.batteryGaugeTabPage.Name = "batteryGaugeTabPage";
+            this.batteryGaugeTabPage.Size = new System.Drawing.Size(733, 561);
+            this.batteryGaugeTabPage.TabIndex = 5;
+            this.batteryGaugeTabPage.Text = "Battery Gauge";
+            this.batteryGaugeTabPage.UseVisualStyleBackColor = true;
             // 
             // label15
             // 
@@ -980,30 +980,30 @@ namespace ZALMEREX
             this.userTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.userTextBox.Value = 0D;
             // 
-            // tabPage4
+            // registersTabPage
             // 
-            this.tabPage4.Controls.Add(this.groupBox3);
-            this.tabPage4.Controls.Add(this.groupBox2);
-            this.tabPage4.Controls.Add(this.groupBox1);
-            this.tabPage4.Controls.Add(this.controlBox);
-            this.tabPage4.Controls.Add(this.statusBox);
-            this.tabPage4.Controls.Add(this.addressBox);
-            this.tabPage4.Location = new System.Drawing.Point(4, 22);
-            this.tabPage4.Name = "tabPage4";
-            this.tabPage4.Size = new System.Drawing.Size(733, 561);
-            this.tabPage4.TabIndex = 6;
-            this.tabPage4.Text = "Registers And Control";
-            this.tabPage4.UseVisualStyleBackColor = true;
+            this.registersTabPage.Controls.Add(this.senseResistorBox);
+            this.registersTabPage.Controls.Add(this.groupBox2);
+            this.registersTabPage.Controls.Add(this.groupBox1);
+            this.registersTabPage.Controls.Add(this.controlBox);
+            this.registersTabPage.Controls.Add(this.statusBox);
+            this.registersTabPage.Controls.Add(this.addressBox);
+            this.registersTabPage.Location = new System.Drawing.Point(4, 22);
+            this.registersTabPage.Name = "registersTabPage";
+            this.registersTabPage.Size = new System.Drawing.Size(733, 561);
+            this.registersTabPage.TabIndex = 6;
+            this.registersTabPage.Text = "Registers And Control";
+            this.registersTabPage.UseVisualStyleBackColor = true;
             // 
-            // groupBox3
+            // senseResistorBox
             // 
-            this.groupBox3.Controls.Add(this.label50);
-            this.groupBox3.Location = new System.Drawing.Point(1, 118);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(240, 72);
-            this.groupBox3.TabIndex = 5;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Sense Resistor";
+            this.senseResistorBox.Controls.Add(this.label50);
+            this.senseResistorBox.Location = new System.Drawing.Point(1, 118);
+            this.senseResistorBox.Name = "senseResistorBox";
+            this.senseResistorBox.Size = new System.Drawing.Size(240, 72);
+            this.senseResistorBox.TabIndex = 5;
+            this.senseResistorBox.TabStop = false;
+            this.senseResistorBox.Text = "Sense Resistor";
             // 
             // label50
             // 
@@ -2139,15 +2139,15 @@ namespace ZALMEREX
             this.tabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.currentChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chargeChart)).EndInit();
-            this.tabPage3.ResumeLayout(false);
-            this.tabPage3.PerformLayout();
+            this.batteryGaugeTabPage.ResumeLayout(false);
+            this.batteryGaugeTabPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.senseResNumeric)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cellNumNumeric)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.capacityNumeric)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-            this.tabPage4.ResumeLayout(false);
-            this.groupBox3.ResumeLayout(false);
-            this.groupBox3.PerformLayout();
+            this.registersTabPage.ResumeLayout(false);
+            this.senseResistorBox.ResumeLayout(false);
+            this.senseResistorBox.PerformLayout();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.groupBox1.ResumeLayout(false);
@@ -2190,7 +2190,7 @@ namespace ZALMEREX
         private System.Windows.Forms.PictureBox logoPicture;
         private System.Windows.Forms.RichTextBox titleText;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label currentTextUnitLabel;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label12;
@@ -2210,7 +2210,7 @@ namespace ZALMEREX
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.DataVisualization.Charting.Chart chargeChart;
-        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.TabPage batteryGaugeTabPage;
         private System.Windows.Forms.ComboBox preScalerComboBox;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.Label label13;
@@ -2230,8 +2230,8 @@ namespace ZALMEREX
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label21;
         private BatteryGauge.AnnotatedBatteryGauge annotatedBatteryGauge1;
-        private System.Windows.Forms.TabPage tabPage4;
-        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.TabPage registersTabPage;
+        private System.Windows.Forms.GroupBox senseResistorBox;
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label LSB_tempThrLabel;

@@ -371,20 +371,20 @@ namespace ZALMEREX
 
         private void tabControl1_Selected(object sender, TabControlEventArgs e)
         {
-            if (e.TabPage == this.tabPage4)
+            if (e.TabPage == this.registersTabPage)
             {
                 // One prescaler combo and one sense resistor box are moved between the two tabs so
                 // both pages edit the same controls.
                 this.preScalerComboBox.Parent = this.controlBox;
                 this.preScalerComboBox.Location = new System.Drawing.Point(119, 147);
-                this.senseResNumeric.Parent = this.groupBox3;
+                this.senseResNumeric.Parent = this.senseResistorBox;
                 this.senseResNumeric.Location = new System.Drawing.Point(128, 30);
             }
-            else if (e.TabPage == this.tabPage3)
+            else if (e.TabPage == this.batteryGaugeTabPage)
             {
-                this.preScalerComboBox.Parent = this.tabPage3;
+                this.preScalerComboBox.Parent = this.batteryGaugeTabPage;
                 this.preScalerComboBox.Location = new System.Drawing.Point(628, 113);
-                this.senseResNumeric.Parent = this.tabPage3;
+                this.senseResNumeric.Parent = this.batteryGaugeTabPage;
                 this.senseResNumeric.Location = new System.Drawing.Point(205, 159);
             }
         }
@@ -1201,13 +1201,13 @@ namespace ZALMEREX
                     // amps, so the chart unit never changes.
                     if ((currentValue < 1) && (currentValue > -1))
                     {
-                        label8.Text = "mA";
+                        currentTextUnitLabel.Text = "mA";
                         // This converts to mA for display only.
                         currentValue *= 1000f;
                     }
                     else
                     {
-                        label8.Text = "A";
+                        currentTextUnitLabel.Text = "A";
                         currentUnitLabel.Text = "A";
                     }
 
@@ -1887,12 +1887,12 @@ namespace ZALMEREX
 
                 if ((currentValue < 1) && (currentValue > -1))
                 {
-                    label8.Text = "mA";
+                    currentTextUnitLabel.Text = "mA";
                     currentValue *= 1000f;
                 }
                 else
                 {
-                    label8.Text = "[A]";
+                    currentTextUnitLabel.Text = "[A]";
                     currentUnitLabel.Text = "[A]";
                 }
 

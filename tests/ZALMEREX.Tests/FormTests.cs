@@ -104,7 +104,7 @@ namespace ZALMEREX.Tests
         var kelvin = Hex(s.Device.getTemp()) * 510 / 65535.0;
         Assert.Equal(volts.ToString("F3"), s.Control<TextBox>("voltageText").Text);
         Assert.Equal((amperes * 1000f).ToString("F3"), s.Control<TextBox>("currentText").Text);
-        Assert.Equal("mA", s.Control<Label>("label8").Text);
+        Assert.Equal("mA", s.Control<Label>("currentTextUnitLabel").Text);
         Assert.Equal((kelvin - 273.15).ToString("F1"), s.Control<TextBox>("tempText").Text);
         Assert.True(s.Control<Chart>("chargeChart").Series[0].Points.Count > 0);
         Assert.True(s.Control<Chart>("currentChart").Series[0].Points.Count > 0);
